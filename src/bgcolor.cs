@@ -1,0 +1,43 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using Boo.Lang;
+
+[Serializable]
+public class bgcolor : MonoBehaviour
+{
+    public virtual void Start()
+    {
+        StartCoroutine(bgColorShifter());
+    }
+
+    public virtual IEnumerator bgColorShifter()
+    {
+        Color bgColor;
+        bgColor = default(Color);
+        
+        while (true)
+        {
+            bgColor = new Color(UnityEngine.Random.value, UnityEngine.Random.value, UnityEngine.Random.value, 1);
+            float t;
+            t = 0;
+            // Captured once per transition so each lerp runs from a fixed start; reading
+            // backgroundColor each frame would make the blend ease out and never exactly reach the
+            // target.
+            Color currentColor = UnityEngine.Camera.main.backgroundColor;
+            while (t < 1)
+            {
+                UnityEngine.Camera.main.backgroundColor = Color.Lerp(currentColor, bgColor, t);
+                yield return null;
+                // Time advances after the yield, so t=0 is drawn first and the final frame stops
+                // just short of bgColor.
+                t += UnityEngine.Time.deltaTime;
+            }
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}
