@@ -28,11 +28,10 @@ public class bgcolor : MonoBehaviour
             Color currentColor = UnityEngine.Camera.main.backgroundColor;
             while (t < 1)
             {
-                UnityEngine.Camera.main.backgroundColor = Color.Lerp(currentColor, bgColor, t);
                 yield return null;
-                // Time advances after the yield, so t=0 is drawn first and the final frame stops
-                // just short of bgColor.
+                // Time advances after the yield, so the frame at which t reaches 1 draws bgColor.
                 t += UnityEngine.Time.deltaTime;
+                UnityEngine.Camera.main.backgroundColor = Color.Lerp(currentColor, bgColor, t);
             }
         }
     }

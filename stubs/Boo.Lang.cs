@@ -1,0 +1,2 @@
+// Stand-in for Boo.Lang, which bgcolor.cs names.
+namespace Boo.Lang { }
