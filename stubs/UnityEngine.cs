@@ -21,7 +21,7 @@ public static class Random { public static float value => System.Random.Shared.N
 public class MonoBehaviour
 {
     static readonly List<IEnumerator> routines = new();
-    // As the engine does: runs to the first yield at once; Frame goes on from there.
+    // Runs to the first yield at once; Frame goes on from there.
     public void StartCoroutine(IEnumerator routine) { if (routine.MoveNext()) routines.Add(routine); }
     public static void Frame(float deltaTime) { Time.deltaTime = deltaTime; routines.RemoveAll(routine => !routine.MoveNext()); }
 }
