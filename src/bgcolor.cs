@@ -15,7 +15,6 @@ public class bgcolor : MonoBehaviour
     public virtual IEnumerator bgColorShifter()
     {
         Color bgColor;
-        bgColor = default(Color);
         
         while (true)
         {
